@@ -21,7 +21,7 @@ public class ProgramTests
         var app = md.GetTypeDefinition(main.GetDeclaringType());
         Assert.Equal("boss_timer.App.Main", $"{md.GetString(app.Namespace)}.{md.GetString(app.Name)}.{md.GetString(main.Name)}");
 
-        // Every string that App's own code loads (ldstr) must include the StartupUri.
+        // The strings that App's own code loads (ldstr) must include the StartupUri.
         var loaded = new List<string>();
         foreach (var handle in app.GetMethods())
         {
