@@ -42,11 +42,11 @@ namespace boss_timer
         {
             int hour, minute, second;
             string nowTime;
-            // These three values only choose the branch. The countdown inside each branch reads
-            // DateTime.Now again.
-            hour = DateTime.Now.Hour;
-            minute = DateTime.Now.Minute;
-            second = DateTime.Now.Second;
+            // The clock is read once per tick, so the branch and its countdown see the same time.
+            DateTime now = DateTime.Now;
+            hour = now.Hour;
+            minute = now.Minute;
+            second = now.Second;
 
             nowTime = "";
 
@@ -89,7 +89,7 @@ namespace boss_timer
                 DateTime.Now.ToString("hh:mm:ss");
                 // A time-only string converts to that time on today's date, so the target is
                 // always later today than any tick in this branch.
-                TimeSpan stime = Convert.ToDateTime("00:10:00") - DateTime.Now;
+                TimeSpan stime = Convert.ToDateTime("00:10:00") - now;
                 Convert.ToDateTime(stime.ToString());
 
                 // stime.ToString() gives "hh:mm:ss.fffffff". Parsing that back as a time of day
@@ -127,7 +127,7 @@ namespace boss_timer
                 datetbl.Content = "환각의 섬";
 
                 DateTime.Now.ToString("hh:mm:ss");
-                TimeSpan stime = Convert.ToDateTime("00:20:00") - DateTime.Now;
+                TimeSpan stime = Convert.ToDateTime("00:20:00") - now;
                 Convert.ToDateTime(stime.ToString());
 
                 string saveTime = Convert.ToDateTime(stime.ToString()).ToString("mm:ss");
@@ -154,7 +154,7 @@ namespace boss_timer
                 datetbl.Content = "잠자는 노래의 섬";
 
                 DateTime.Now.ToString("hh:mm:ss");
-                TimeSpan stime = Convert.ToDateTime("00:40:00") - DateTime.Now;
+                TimeSpan stime = Convert.ToDateTime("00:40:00") - now;
                 Convert.ToDateTime(stime.ToString());
 
                 string saveTime = Convert.ToDateTime(stime.ToString()).ToString("mm:ss");
@@ -181,7 +181,7 @@ namespace boss_timer
                 datetbl.Content = "두키 섬";
 
                 DateTime.Now.ToString("hh:mm:ss");
-                TimeSpan stime = Convert.ToDateTime("01:10:00") - DateTime.Now;
+                TimeSpan stime = Convert.ToDateTime("01:10:00") - now;
                 Convert.ToDateTime(stime.ToString());
 
                 string saveTime = Convert.ToDateTime(stime.ToString()).ToString("mm:ss");
@@ -208,7 +208,7 @@ namespace boss_timer
                 datetbl.Content = "스피다 섬";
 
                 DateTime.Now.ToString("hh:mm:ss");
-                TimeSpan stime = Convert.ToDateTime("01:50:00") - DateTime.Now;
+                TimeSpan stime = Convert.ToDateTime("01:50:00") - now;
                 Convert.ToDateTime(stime.ToString());
 
                 string saveTime = Convert.ToDateTime(stime.ToString()).ToString("mm:ss");
@@ -235,7 +235,7 @@ namespace boss_timer
                 datetbl.Content = "포르페섬 돌격 준비!!";
 
                 DateTime.Now.ToString("hh:mm:ss");
-                TimeSpan stime = Convert.ToDateTime("02:10:00") - DateTime.Now;
+                TimeSpan stime = Convert.ToDateTime("02:10:00") - now;
                 Convert.ToDateTime(stime.ToString());
 
                 string saveTime = Convert.ToDateTime(stime.ToString()).ToString("mm:ss");
@@ -263,7 +263,7 @@ namespace boss_timer
                 datetbl.Content = "우거진 갈대의섬 / 환각의 섬";
 
                 DateTime.Now.ToString("hh:mm:ss");
-                TimeSpan stime = Convert.ToDateTime("02:20:00") - DateTime.Now;
+                TimeSpan stime = Convert.ToDateTime("02:20:00") - now;
                 Convert.ToDateTime(stime.ToString());
 
                 string saveTime = Convert.ToDateTime(stime.ToString()).ToString("mm:ss");
@@ -291,7 +291,7 @@ namespace boss_timer
                 datetbl.Content = "신월의 섬";
 
                 DateTime.Now.ToString("hh:mm:ss");
-                TimeSpan stime = Convert.ToDateTime("03:20:00") - DateTime.Now;
+                TimeSpan stime = Convert.ToDateTime("03:20:00") - now;
                 Convert.ToDateTime(stime.ToString());
 
                 string saveTime = Convert.ToDateTime(stime.ToString()).ToString("mm:ss");
@@ -318,7 +318,7 @@ namespace boss_timer
                 datetbl.Content = "잠자는 노래의 섬";
 
                 DateTime.Now.ToString("hh:mm:ss");
-                TimeSpan stime = Convert.ToDateTime("03:40:00") - DateTime.Now;
+                TimeSpan stime = Convert.ToDateTime("03:40:00") - now;
                 Convert.ToDateTime(stime.ToString());
 
                 string saveTime = Convert.ToDateTime(stime.ToString()).ToString("mm:ss");
@@ -345,7 +345,7 @@ namespace boss_timer
                 datetbl.Content = "포르페섬 돌격 준비!!";
 
                 DateTime.Now.ToString("hh:mm:ss");
-                TimeSpan stime = Convert.ToDateTime("04:10:00") - DateTime.Now;
+                TimeSpan stime = Convert.ToDateTime("04:10:00") - now;
                 Convert.ToDateTime(stime.ToString());
 
                 string saveTime = Convert.ToDateTime(stime.ToString()).ToString("mm:ss");
@@ -371,7 +371,7 @@ namespace boss_timer
                 datetbl.Content = "환각의 섬";
 
                 DateTime.Now.ToString("hh:mm:ss");
-                TimeSpan stime = Convert.ToDateTime("04:20:00") - DateTime.Now;
+                TimeSpan stime = Convert.ToDateTime("04:20:00") - now;
                 Convert.ToDateTime(stime.ToString());
 
                 string saveTime = Convert.ToDateTime(stime.ToString()).ToString("mm:ss");
@@ -398,7 +398,7 @@ namespace boss_timer
                 datetbl.Content = "두키 섬";
 
                 DateTime.Now.ToString("hh:mm:ss");
-                TimeSpan stime = Convert.ToDateTime("05:10:00") - DateTime.Now;
+                TimeSpan stime = Convert.ToDateTime("05:10:00") - now;
                 Convert.ToDateTime(stime.ToString());
 
                 string saveTime = Convert.ToDateTime(stime.ToString()).ToString("mm:ss");
@@ -425,7 +425,7 @@ namespace boss_timer
                 datetbl.Content = "우거진 갈대의 숲";
 
                 DateTime.Now.ToString("hh:mm:ss");
-                TimeSpan stime = Convert.ToDateTime("05:20:00") - DateTime.Now;
+                TimeSpan stime = Convert.ToDateTime("05:20:00") - now;
                 Convert.ToDateTime(stime.ToString());
 
                 string saveTime = Convert.ToDateTime(stime.ToString()).ToString("mm:ss");
@@ -453,7 +453,7 @@ namespace boss_timer
                 datetbl.Content = "포르페섬 돌격 준비!!";
 
                 DateTime.Now.ToString("hh:mm:ss");
-                TimeSpan stime = Convert.ToDateTime("06:10:00") - DateTime.Now;
+                TimeSpan stime = Convert.ToDateTime("06:10:00") - now;
                 Convert.ToDateTime(stime.ToString());
 
                 string saveTime = Convert.ToDateTime(stime.ToString()).ToString("mm:ss");
@@ -479,7 +479,7 @@ namespace boss_timer
                 datetbl.Content = "환각의 섬";
 
                 DateTime.Now.ToString("hh:mm:ss");
-                TimeSpan stime = Convert.ToDateTime("06:20:00") - DateTime.Now;
+                TimeSpan stime = Convert.ToDateTime("06:20:00") - now;
                 Convert.ToDateTime(stime.ToString());
 
                 string saveTime = Convert.ToDateTime(stime.ToString()).ToString("mm:ss");
@@ -505,7 +505,7 @@ namespace boss_timer
                 datetbl.Content = "잠자는 노래의 섬";
 
                 DateTime.Now.ToString("hh:mm:ss");
-                TimeSpan stime = Convert.ToDateTime("06:40:00") - DateTime.Now;
+                TimeSpan stime = Convert.ToDateTime("06:40:00") - now;
                 Convert.ToDateTime(stime.ToString());
 
                 string saveTime = Convert.ToDateTime(stime.ToString()).ToString("mm:ss");
@@ -532,7 +532,7 @@ namespace boss_timer
                 datetbl.Content = "신월의 섬";
 
                 DateTime.Now.ToString("hh:mm:ss");
-                TimeSpan stime = Convert.ToDateTime("07:20:00") - DateTime.Now;
+                TimeSpan stime = Convert.ToDateTime("07:20:00") - now;
                 Convert.ToDateTime(stime.ToString());
 
                 string saveTime = Convert.ToDateTime(stime.ToString()).ToString("mm:ss");
@@ -559,7 +559,7 @@ namespace boss_timer
                 datetbl.Content = "스피다 섬";
 
                 DateTime.Now.ToString("hh:mm:ss");
-                TimeSpan stime = Convert.ToDateTime("07:50:00") - DateTime.Now;
+                TimeSpan stime = Convert.ToDateTime("07:50:00") - now;
                 Convert.ToDateTime(stime.ToString());
 
                 string saveTime = Convert.ToDateTime(stime.ToString()).ToString("mm:ss");
@@ -586,7 +586,7 @@ namespace boss_timer
                 datetbl.Content = "포르페섬 돌격 준비!!";
 
                 DateTime.Now.ToString("hh:mm:ss");
-                TimeSpan stime = Convert.ToDateTime("08:10:00") - DateTime.Now;
+                TimeSpan stime = Convert.ToDateTime("08:10:00") - now;
                 Convert.ToDateTime(stime.ToString());
 
                 string saveTime = Convert.ToDateTime(stime.ToString()).ToString("mm:ss");
@@ -613,7 +613,7 @@ namespace boss_timer
                 datetbl.Content = "우거진 갈대의 섬 / 환각의 섬";
 
                 DateTime.Now.ToString("hh:mm:ss");
-                TimeSpan stime = Convert.ToDateTime("08:20:00") - DateTime.Now;
+                TimeSpan stime = Convert.ToDateTime("08:20:00") - now;
                 Convert.ToDateTime(stime.ToString());
 
                 string saveTime = Convert.ToDateTime(stime.ToString()).ToString("mm:ss");
@@ -640,7 +640,7 @@ namespace boss_timer
                 datetbl.Content = "두키 섬";
 
                 DateTime.Now.ToString("hh:mm:ss");
-                TimeSpan stime = Convert.ToDateTime("09:10:00") - DateTime.Now;
+                TimeSpan stime = Convert.ToDateTime("09:10:00") - now;
                 Convert.ToDateTime(stime.ToString());
 
                 string saveTime = Convert.ToDateTime(stime.ToString()).ToString("mm:ss");
@@ -667,7 +667,7 @@ namespace boss_timer
                 datetbl.Content = "잠자는 노래의 섬";
 
                 DateTime.Now.ToString("hh:mm:ss");
-                TimeSpan stime = Convert.ToDateTime("09:40:00") - DateTime.Now;
+                TimeSpan stime = Convert.ToDateTime("09:40:00") - now;
                 Convert.ToDateTime(stime.ToString());
 
                 string saveTime = Convert.ToDateTime(stime.ToString()).ToString("mm:ss");
@@ -693,7 +693,7 @@ namespace boss_timer
                 datetbl.Content = "포르페섬 돌격 준비!!";
 
                 DateTime.Now.ToString("hh:mm:ss");
-                TimeSpan stime = Convert.ToDateTime("10:10:00") - DateTime.Now;
+                TimeSpan stime = Convert.ToDateTime("10:10:00") - now;
                 Convert.ToDateTime(stime.ToString());
 
                 string saveTime = Convert.ToDateTime(stime.ToString()).ToString("mm:ss");
@@ -720,7 +720,7 @@ namespace boss_timer
                 datetbl.Content = "환각의 섬";
 
                 DateTime.Now.ToString("hh:mm:ss");
-                TimeSpan stime = Convert.ToDateTime("10:20:00") - DateTime.Now;
+                TimeSpan stime = Convert.ToDateTime("10:20:00") - now;
                 Convert.ToDateTime(stime.ToString());
 
                 string saveTime = Convert.ToDateTime(stime.ToString()).ToString("mm:ss");
@@ -747,7 +747,7 @@ namespace boss_timer
                 datetbl.Content = "우거진 갈대의 섬 / 신월의 섬";
 
                 DateTime.Now.ToString("hh:mm:ss");
-                TimeSpan stime = Convert.ToDateTime("11:20:00") - DateTime.Now;
+                TimeSpan stime = Convert.ToDateTime("11:20:00") - now;
                 Convert.ToDateTime(stime.ToString());
 
                 string saveTime = Convert.ToDateTime(stime.ToString()).ToString("mm:ss");
@@ -774,7 +774,7 @@ namespace boss_timer
                 datetbl.Content = "포르페섬 돌격 준비!!";
 
                 DateTime.Now.ToString("hh:mm:ss");
-                TimeSpan stime = Convert.ToDateTime("12:10:00") - DateTime.Now;
+                TimeSpan stime = Convert.ToDateTime("12:10:00") - now;
                 Convert.ToDateTime(stime.ToString());
 
                 string saveTime = Convert.ToDateTime(stime.ToString()).ToString("mm:ss");
@@ -801,7 +801,7 @@ namespace boss_timer
                 datetbl.Content = "환각의 섬";
 
                 DateTime.Now.ToString("hh:mm:ss");
-                TimeSpan stime = Convert.ToDateTime("12:20:00") - DateTime.Now;
+                TimeSpan stime = Convert.ToDateTime("12:20:00") - now;
                 Convert.ToDateTime(stime.ToString());
 
                 string saveTime = Convert.ToDateTime(stime.ToString()).ToString("mm:ss");
@@ -828,7 +828,7 @@ namespace boss_timer
                 datetbl.Content = "잠자는 노래의 섬";
 
                 DateTime.Now.ToString("hh:mm:ss");
-                TimeSpan stime = Convert.ToDateTime("12:40:00") - DateTime.Now;
+                TimeSpan stime = Convert.ToDateTime("12:40:00") - now;
                 Convert.ToDateTime(stime.ToString());
 
                 string saveTime = Convert.ToDateTime(stime.ToString()).ToString("mm:ss");
@@ -855,7 +855,7 @@ namespace boss_timer
                 datetbl.Content = "두키 섬";
 
                 DateTime.Now.ToString("hh:mm:ss");
-                TimeSpan stime = Convert.ToDateTime("13:10:00") - DateTime.Now;
+                TimeSpan stime = Convert.ToDateTime("13:10:00") - now;
                 Convert.ToDateTime(stime.ToString());
 
                 string saveTime = Convert.ToDateTime(stime.ToString()).ToString("mm:ss");
@@ -882,7 +882,7 @@ namespace boss_timer
                 datetbl.Content = "스피다 섬";
 
                 DateTime.Now.ToString("hh:mm:ss");
-                TimeSpan stime = Convert.ToDateTime("13:50:00") - DateTime.Now;
+                TimeSpan stime = Convert.ToDateTime("13:50:00") - now;
                 Convert.ToDateTime(stime.ToString());
 
                 string saveTime = Convert.ToDateTime(stime.ToString()).ToString("mm:ss");
@@ -909,7 +909,7 @@ namespace boss_timer
                 datetbl.Content = "포르페섬 돌격 준비!!";
 
                 DateTime.Now.ToString("hh:mm:ss");
-                TimeSpan stime = Convert.ToDateTime("14:10:00") - DateTime.Now;
+                TimeSpan stime = Convert.ToDateTime("14:10:00") - now;
                 Convert.ToDateTime(stime.ToString());
 
                 string saveTime = Convert.ToDateTime(stime.ToString()).ToString("mm:ss");
@@ -936,7 +936,7 @@ namespace boss_timer
                 datetbl.Content = "우거진 갈대의 섬";
 
                 DateTime.Now.ToString("hh:mm:ss");
-                TimeSpan stime = Convert.ToDateTime("14:20:00") - DateTime.Now;
+                TimeSpan stime = Convert.ToDateTime("14:20:00") - now;
                 Convert.ToDateTime(stime.ToString());
 
                 string saveTime = Convert.ToDateTime(stime.ToString()).ToString("mm:ss");
@@ -963,7 +963,7 @@ namespace boss_timer
                 datetbl.Content = "신월의 섬";
 
                 DateTime.Now.ToString("hh:mm:ss");
-                TimeSpan stime = Convert.ToDateTime("15:20:00") - DateTime.Now;
+                TimeSpan stime = Convert.ToDateTime("15:20:00") - now;
                 Convert.ToDateTime(stime.ToString());
 
                 string saveTime = Convert.ToDateTime(stime.ToString()).ToString("mm:ss");
@@ -990,7 +990,7 @@ namespace boss_timer
                 datetbl.Content = "잠자는 노래의 섬";
 
                 DateTime.Now.ToString("hh:mm:ss");
-                TimeSpan stime = Convert.ToDateTime("15:40:00") - DateTime.Now;
+                TimeSpan stime = Convert.ToDateTime("15:40:00") - now;
                 Convert.ToDateTime(stime.ToString());
 
                 string saveTime = Convert.ToDateTime(stime.ToString()).ToString("mm:ss");
@@ -1017,7 +1017,7 @@ namespace boss_timer
                 datetbl.Content = "포르페섬 돌격 준비!!";
 
                 DateTime.Now.ToString("hh:mm:ss");
-                TimeSpan stime = Convert.ToDateTime("16:10:00") - DateTime.Now;
+                TimeSpan stime = Convert.ToDateTime("16:10:00") - now;
                 Convert.ToDateTime(stime.ToString());
 
                 string saveTime = Convert.ToDateTime(stime.ToString()).ToString("mm:ss");
@@ -1044,7 +1044,7 @@ namespace boss_timer
                 datetbl.Content = "환각의 섬";
 
                 DateTime.Now.ToString("hh:mm:ss");
-                TimeSpan stime = Convert.ToDateTime("16:20:00") - DateTime.Now;
+                TimeSpan stime = Convert.ToDateTime("16:20:00") - now;
                 Convert.ToDateTime(stime.ToString());
 
                 string saveTime = Convert.ToDateTime(stime.ToString()).ToString("mm:ss");
@@ -1071,7 +1071,7 @@ namespace boss_timer
                 datetbl.Content = "두키 섬";
 
                 DateTime.Now.ToString("hh:mm:ss");
-                TimeSpan stime = Convert.ToDateTime("17:10:00") - DateTime.Now;
+                TimeSpan stime = Convert.ToDateTime("17:10:00") - now;
                 Convert.ToDateTime(stime.ToString());
 
                 string saveTime = Convert.ToDateTime(stime.ToString()).ToString("mm:ss");
@@ -1098,7 +1098,7 @@ namespace boss_timer
                 datetbl.Content = "우거진 갈대의 섬";
 
                 DateTime.Now.ToString("hh:mm:ss");
-                TimeSpan stime = Convert.ToDateTime("17:20:00") - DateTime.Now;
+                TimeSpan stime = Convert.ToDateTime("17:20:00") - now;
                 Convert.ToDateTime(stime.ToString());
 
                 string saveTime = Convert.ToDateTime(stime.ToString()).ToString("mm:ss");
@@ -1125,7 +1125,7 @@ namespace boss_timer
                 datetbl.Content = "포르페섬 돌격 준비!!";
 
                 DateTime.Now.ToString("hh:mm:ss");
-                TimeSpan stime = Convert.ToDateTime("18:10:00") - DateTime.Now;
+                TimeSpan stime = Convert.ToDateTime("18:10:00") - now;
                 Convert.ToDateTime(stime.ToString());
 
                 string saveTime = Convert.ToDateTime(stime.ToString()).ToString("mm:ss");
@@ -1152,7 +1152,7 @@ namespace boss_timer
                 datetbl.Content = "환각의 섬";
 
                 DateTime.Now.ToString("hh:mm:ss");
-                TimeSpan stime = Convert.ToDateTime("18:20:00") - DateTime.Now;
+                TimeSpan stime = Convert.ToDateTime("18:20:00") - now;
                 Convert.ToDateTime(stime.ToString());
 
                 string saveTime = Convert.ToDateTime(stime.ToString()).ToString("mm:ss");
@@ -1179,7 +1179,7 @@ namespace boss_timer
                 datetbl.Content = "잠자는 노래의 섬";
 
                 DateTime.Now.ToString("hh:mm:ss");
-                TimeSpan stime = Convert.ToDateTime("18:40:00") - DateTime.Now;
+                TimeSpan stime = Convert.ToDateTime("18:40:00") - now;
                 Convert.ToDateTime(stime.ToString());
 
                 string saveTime = Convert.ToDateTime(stime.ToString()).ToString("mm:ss");
@@ -1206,7 +1206,7 @@ namespace boss_timer
                 datetbl.Content = "신월의 섬";
 
                 DateTime.Now.ToString("hh:mm:ss");
-                TimeSpan stime = Convert.ToDateTime("19:20:00") - DateTime.Now;
+                TimeSpan stime = Convert.ToDateTime("19:20:00") - now;
                 Convert.ToDateTime(stime.ToString());
 
                 string saveTime = Convert.ToDateTime(stime.ToString()).ToString("mm:ss");
@@ -1233,7 +1233,7 @@ namespace boss_timer
                 datetbl.Content = "스피다 섬";
 
                 DateTime.Now.ToString("hh:mm:ss");
-                TimeSpan stime = Convert.ToDateTime("19:50:00") - DateTime.Now;
+                TimeSpan stime = Convert.ToDateTime("19:50:00") - now;
                 Convert.ToDateTime(stime.ToString());
 
                 string saveTime = Convert.ToDateTime(stime.ToString()).ToString("mm:ss");
@@ -1260,7 +1260,7 @@ namespace boss_timer
                 datetbl.Content = "포르페섬 돌격 준비!!";
 
                 DateTime.Now.ToString("hh:mm:ss");
-                TimeSpan stime = Convert.ToDateTime("20:10:00") - DateTime.Now;
+                TimeSpan stime = Convert.ToDateTime("20:10:00") - now;
                 Convert.ToDateTime(stime.ToString());
 
                 string saveTime = Convert.ToDateTime(stime.ToString()).ToString("mm:ss");
@@ -1287,7 +1287,7 @@ namespace boss_timer
                 datetbl.Content = "우거진 갈대의 섬 / 환각의 섬";
 
                 DateTime.Now.ToString("hh:mm:ss");
-                TimeSpan stime = Convert.ToDateTime("20:20:00") - DateTime.Now;
+                TimeSpan stime = Convert.ToDateTime("20:20:00") - now;
                 Convert.ToDateTime(stime.ToString());
 
                 string saveTime = Convert.ToDateTime(stime.ToString()).ToString("mm:ss");
@@ -1314,7 +1314,7 @@ namespace boss_timer
                 datetbl.Content = "두키 섬";
 
                 DateTime.Now.ToString("hh:mm:ss");
-                TimeSpan stime = Convert.ToDateTime("21:10:00") - DateTime.Now;
+                TimeSpan stime = Convert.ToDateTime("21:10:00") - now;
                 Convert.ToDateTime(stime.ToString());
 
                 string saveTime = Convert.ToDateTime(stime.ToString()).ToString("mm:ss");
@@ -1341,7 +1341,7 @@ namespace boss_timer
                 datetbl.Content = "잠자는 노래의 섬";
 
                 DateTime.Now.ToString("hh:mm:ss");
-                TimeSpan stime = Convert.ToDateTime("21:40:00") - DateTime.Now;
+                TimeSpan stime = Convert.ToDateTime("21:40:00") - now;
                 Convert.ToDateTime(stime.ToString());
 
                 string saveTime = Convert.ToDateTime(stime.ToString()).ToString("mm:ss");
@@ -1368,7 +1368,7 @@ namespace boss_timer
                 datetbl.Content = "포르페섬 돌격 준비!!";
 
                 DateTime.Now.ToString("hh:mm:ss");
-                TimeSpan stime = Convert.ToDateTime("22:10:00") - DateTime.Now;
+                TimeSpan stime = Convert.ToDateTime("22:10:00") - now;
                 Convert.ToDateTime(stime.ToString());
 
                 string saveTime = Convert.ToDateTime(stime.ToString()).ToString("mm:ss");
@@ -1394,7 +1394,7 @@ namespace boss_timer
                 datetbl.Content = "환각의 섬";
 
                 DateTime.Now.ToString("hh:mm:ss");
-                TimeSpan stime = Convert.ToDateTime("22:20:00") - DateTime.Now;
+                TimeSpan stime = Convert.ToDateTime("22:20:00") - now;
                 Convert.ToDateTime(stime.ToString());
 
                 string saveTime = Convert.ToDateTime(stime.ToString()).ToString("mm:ss");
@@ -1421,7 +1421,7 @@ namespace boss_timer
                 datetbl.Content = "우거진 갈대의 섬 / 신월의 섬";
 
                 DateTime.Now.ToString("hh:mm:ss");
-                TimeSpan stime = Convert.ToDateTime("23:20:00") - DateTime.Now;
+                TimeSpan stime = Convert.ToDateTime("23:20:00") - now;
                 Convert.ToDateTime(stime.ToString());
 
                 string saveTime = Convert.ToDateTime(stime.ToString()).ToString("mm:ss");
@@ -1449,10 +1449,10 @@ namespace boss_timer
                 datetbl.Content = "금일 섬 컨텐츠 종료";
 
                 DateTime.Now.ToString("hh:mm:ss");
-                DateTime endTime = DateTime.Today.AddDays(1);
+                DateTime endTime = now.Date.AddDays(1);
                 // endTime is the midnight that ends today. A time-only string would give today's
-                // midnight instead, which is why the target is built from DateTime.Today.
-                TimeSpan stime = endTime.AddSeconds(1) - DateTime.Now;
+                // midnight instead, which is why the target is built from the tick's date.
+                TimeSpan stime = endTime.AddSeconds(1) - now;
                 Convert.ToDateTime(stime.ToString());
 
                 string savetTime = Convert.ToDateTime(stime.ToString()).ToString("mm:ss");
