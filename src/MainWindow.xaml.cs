@@ -1452,7 +1452,7 @@ namespace boss_timer
                 DateTime endTime = now.Date.AddDays(1);
                 // endTime is the midnight that ends today. A time-only string would give today's
                 // midnight instead, which is why the target is built from the tick's date.
-                TimeSpan stime = endTime.AddSeconds(1) - now;
+                TimeSpan stime = endTime - now;
                 Convert.ToDateTime(stime.ToString());
 
                 string savetTime = Convert.ToDateTime(stime.ToString()).ToString("mm:ss");
