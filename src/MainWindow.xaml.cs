@@ -1455,9 +1455,9 @@ namespace boss_timer
                 TimeSpan stime = endTime - now;
                 Convert.ToDateTime(stime.ToString());
 
-                string savetTime = Convert.ToDateTime(stime.ToString()).ToString("mm:ss");
+                string saveTime = Convert.ToDateTime(stime.ToString()).ToString("mm:ss");
 
-                datebl.Content = savetTime;
+                datebl.Content = saveTime;
             }
         }
 
