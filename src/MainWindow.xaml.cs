@@ -25,12 +25,12 @@ namespace boss_timer
         {
             // The timer is held only in a local variable. While it is enabled, the Dispatcher
             // keeps a reference to it, so it keeps ticking. Nothing here calls Stop.
-            DispatcherTimer st = new DispatcherTimer();
+            DispatcherTimer timer = new DispatcherTimer();
             // A DispatcherTimer created this way runs at Background priority, so ticks can arrive
             // late while the UI thread is busy. The interval is a minimum, not an exact period.
-            st.Interval = TimeSpan.FromSeconds(1);
-            st.Tick += tickevent;
-            st.Start();
+            timer.Interval = TimeSpan.FromSeconds(1);
+            timer.Tick += tickevent;
+            timer.Start();
         }
 
         /// <summary>
